@@ -1,0 +1,37 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices.ComTypes;
+
+namespace BARCODELib
+{
+    internal sealed partial class _BarCodeEvents_EventProvider : _BarCodeEvents_Event, IDisposable
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+
+        private void Init()
+        {
+            IConnectionPoint connectionPoint = null;
+            Guid eventsInterfaceId = new Guid("9E07D2A0-D504-11D1-9DA3-00C04FCC8CDC");
+            // The id must name the control's event interface, or FindConnectionPoint fails.
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public _BarCodeEvents_EventProvider(object connectionPointContainer)
+        {
+            // The cast throws if the object is not a connection point container.
+            m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
+        }
+
+        public void Dispose()
+        {
+            ReleaseConnection();
+            GC.SuppressFinalize(this);
+        }
+
+        partial void ReleaseConnection();
+    }
+}
