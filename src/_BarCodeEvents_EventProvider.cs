@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 
 namespace BARCODELib
@@ -33,5 +34,18 @@ namespace BARCODELib
         }
 
         partial void ReleaseConnection();
+
+        partial void ReleaseConnection()
+        {
+            if (m_ConnectionPoint != null)
+            {
+                foreach (_BarCodeEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                {
+                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+            }
+        }
     }
 }
