@@ -13,11 +13,9 @@ namespace BARCODELib
 
         private void Init()
         {
-            IConnectionPoint connectionPoint = null;
             Guid eventsInterfaceId = new Guid("9E07D2A0-D504-11D1-9DA3-00C04FCC8CDC");
             // The id must name the control's event interface, or FindConnectionPoint fails.
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out connectionPoint);
-            m_ConnectionPoint = connectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
