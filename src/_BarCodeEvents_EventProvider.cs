@@ -5,7 +5,7 @@ using System.Runtime.InteropServices.ComTypes;
 
 namespace BARCODELib
 {
-    internal sealed partial class _BarCodeEvents_EventProvider : _BarCodeEvents_Event, IDisposable
+    internal sealed class _BarCodeEvents_EventProvider : _BarCodeEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
@@ -31,9 +31,7 @@ namespace BARCODELib
             GC.SuppressFinalize(this);
         }
 
-        partial void ReleaseConnection();
-
-        partial void ReleaseConnection()
+        private void ReleaseConnection()
         {
             if (m_ConnectionPoint != null)
             {
